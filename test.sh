@@ -1,6 +1,6 @@
 #!/bin/bash
 # Builds the launcher, then runs it under Mono from a fresh folder against the Chrome stand-in.
-cd "$(dirname "$0")" && dotnet build -nologo -v q >/dev/null || exit 1
+cd "$(dirname "$0")" && dotnet build -nologo -v q || exit 1
 exe=$PWD/bin/Debug/net48/RacketCity.exe stub=$PWD/stubs/Google/Chrome/Application/chrome.exe
 pass=0 fail=0 t=$(mktemp -d) && cd "$t" && d="$t/data dir"
 check() { if [ "$1" = "$2" ]; then pass=$((pass+1)); else fail=$((fail+1)); echo "FAIL $3: $1"; fi; }
